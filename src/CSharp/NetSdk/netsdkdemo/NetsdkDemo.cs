@@ -12,10 +12,15 @@ namespace netsdkdemoV7
         //登录句柄
         private UInt32 deviceHandle;
         private UInt32 liveHandle;
+        //交给sdk的回调，保持引用以免被回收
+        private NetSdk.pfNvrStateCallBack pfNvrState;
+        private DecSdk.pfRawDataCallBack pfRawData;
 
         public NetsdkDemo()
         {
             InitializeComponent();
+            this.pfNvrState = this.KeepAliveFunc;
+            this.pfRawData = this.RawDataCallBack;
         }
 
         //原始数据回调
@@ -117,7 +122,7 @@ namespace netsdkdemoV7
                 case 0:
                 case 10://已经登录上了，算成功
                     // 设置保活状态回调
-                    NetSdk.NET_RegNvrStateNty(this.deviceHandle, this.KeepAliveFunc);
+                    NetSdk.NET_RegNvrStateNty(this.deviceHandle, this.pfNvrState);
                     this.loginButton.Text = "Logout";
                     this.getDeviceListButton.Enabled = true;
                     this.liveButton.Enabled = true;
@@ -356,8 +361,7 @@ namespace netsdkdemoV7
                         this.stopButton.Enabled = true;
                     }
 
-                    DecSdk.pfRawDataCallBack pfRawData = new DecSdk.pfRawDataCallBack(this.RawDataCallBack); 
-                    DecSdk.DEC_SetRawDataCallBack(this.liveHandle, pfRawData,this.Handle);
+                    DecSdk.DEC_SetRawDataCallBack(this.liveHandle, this.pfRawData,this.Handle);
                 }
                 
             }
@@ -675,7 +679,7 @@ namespace netsdkdemoV7
                     if(errorCode == (int)NetSdk.NETSDK_RET_CODE.NETSDK_OK)
                     {
                         // 设置保活状态回调
-                        NetSdk.NET_RegNvrStateNty(this.deviceHandle, this.KeepAliveFunc);
+                        NetSdk.NET_RegNvrStateNty(this.deviceHandle, this.pfNvrState);
                     }
                 }
             }

@@ -402,6 +402,11 @@ namespace netsdkdemoV7.nvrsdk
         public const int ERR_DEC_UNIPLAY_GETPORT_FAILED = 30009;
         public const int ERR_DEC_MEDIASWITCH_NOTINIT = 30010;
 
+        public enum DEC_RET_CODE
+        {
+            DEC_OK = DecSdk.DEC_OK,
+        }
+
         [Serializable]
         [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 8)]
         public struct TDecPlayRtspTcpParam

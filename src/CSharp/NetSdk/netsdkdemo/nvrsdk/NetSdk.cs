@@ -336,6 +336,11 @@ namespace netsdkdemoV7.nvrsdk
         public const int ERR_NET_SEND_OUT_MEM = 6013;
         public const int ERR_NET_RECV_OUT_MEM = 6014;
 
+        public enum NETSDK_RET_CODE
+        {
+            NETSDK_OK = NET_OK,
+        }
+
         public enum EActiveState
         {
             ACTIVESTATE_ACTIVE = 1,
