@@ -182,8 +182,6 @@ namespace netsdkdemoV7
         //设置ptz水平垂直坐标
         private void setPtzHorVerZoomCfg()
         {
-            getPtzCoordinateCfg();
-            getRatio();
             string multple = RatioBox.Text;
 
 
@@ -202,6 +200,8 @@ namespace netsdkdemoV7
             {
                 MessageBox.Show("NET_SetPtzCoorDinateEX Error");
             }
+            getPtzCoordinateCfg();
+            getRatio();
         }
 
         private void getPtzCoordinateCfg()
@@ -501,7 +501,6 @@ namespace netsdkdemoV7
         //设置倍数
         private void setRatio()
         {
-            this.getRatio();
             NetSdk.TNetPtzRatio tPtzRatio = new NetSdk.TNetPtzRatio();
             tPtzRatio.dwRatio = (uint)(float.Parse(RatioBox.Text) * 100);
             tPtzRatio.nRatioMin = 100;
@@ -513,12 +512,12 @@ namespace netsdkdemoV7
             {
                 MessageBox.Show("NET_GetPtzRatio Error");
             }
+            this.getRatio();
         }
 
         //设置剧中坐标纵坐标
         private void setPtzCoordinateyCfg()
         {
-            getPtzCoordinateCfg();
             string posionY = CoordinateyBox.Text;
 
             NetSdk.TNetPtzCtrl tPtzCtrl = new NetSdk.TNetPtzCtrl();
@@ -540,12 +539,12 @@ namespace netsdkdemoV7
                 }
 
             }
+            getPtzCoordinateCfg();
         }
 
         //设置剧中坐标横坐标
         private void setPtzCoordinatexCfg()
         {
-            getPtzCoordinateCfg();
             string posionX = CoordinatexBox.Text;
 
             NetSdk.TNetPtzCtrl tPtzCtrl = new NetSdk.TNetPtzCtrl();
@@ -567,6 +566,7 @@ namespace netsdkdemoV7
                 }
 
             }
+            getPtzCoordinateCfg();
         }
 
 
