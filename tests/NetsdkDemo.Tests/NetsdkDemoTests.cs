@@ -151,6 +151,8 @@ namespace netsdkdemoV7.Tests
                 demo.Login();
                 demo.Click("getDeviceListButton");
                 uint before = demo.Get<uint>("deviceHandle");
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
                 Process.Start("kill", "-HUP " + Process.GetCurrentProcess().Id).WaitForExit();
                 for (int i = 0; i < 100 && demo.Get<uint>("deviceHandle") == before; i++)
                 {
@@ -171,6 +173,8 @@ namespace netsdkdemoV7.Tests
                 demo.Click("getDeviceListButton");
                 Assert.Empty(demo.Click("liveButton"));
                 Assert.True(demo.Get<Button>("stopButton").Enabled);
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
                 demo.Wait(1000);
                 long playing = new FileInfo("test.h264").Length;
                 demo.Wait(500);
