@@ -79,6 +79,8 @@ namespace netsdkdemoV7.Tests
                 demo.Login();
                 demo.Click("getDeviceListButton");
                 demo.Get<ComboBox>("deviceListComboBox").SelectedIndex = 1;
+                // Set PTZ acts on the last camera a call named: away from pan 0, so a move left does not wrap
+                demo.Click("button_getPtzCoordinateCfg");
                 demo["CoordinatexBox"] = "180";
                 demo["CoordinateyBox"] = "45";
                 demo["RatioBox"] = "10";
