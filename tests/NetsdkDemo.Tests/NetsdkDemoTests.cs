@@ -68,6 +68,9 @@ namespace netsdkdemoV7.Tests
                 Assert.Equal(new[] { "PTZ-D2040(CONNECT)", "PTZ-D4060(CONNECT)", "IPC-B2120(CONNECTFAILED)" },
                     list.Items.Cast<object>().Select(i => i.ToString()));
                 Assert.Equal(0, list.SelectedIndex);
+                Assert.Empty(demo.Click("getDeviceListButton"));
+                Assert.Equal(new[] { "PTZ-D2040(CONNECT)", "PTZ-D4060(CONNECT)", "IPC-B2120(CONNECTFAILED)" },
+                    list.Items.Cast<object>().Select(i => i.ToString()));
             }
         }
 

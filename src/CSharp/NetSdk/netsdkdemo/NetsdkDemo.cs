@@ -287,6 +287,7 @@ namespace netsdkdemoV7
                     }
                 }
                  // 组织数据
+                this.deviceListComboBox.Items.Clear();
                 for(int i = 0 ;i< chnItemNum; ++i)
                 {
                     if (chnItems[i].tChnInfo.bIdle == 0)
