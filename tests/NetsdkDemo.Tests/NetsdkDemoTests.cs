@@ -80,6 +80,9 @@ namespace netsdkdemoV7.Tests
             using (var demo = new Demo())
             {
                 demo.Login();
+                // no camera listed yet: nothing to move or read
+                Assert.Empty(demo.Click("button_up"));
+                Assert.Empty(demo.Click("button_getPtzCoordinateCfg"));
                 demo.Click("getDeviceListButton");
                 demo.Get<ComboBox>("deviceListComboBox").SelectedIndex = 1;
                 // Set PTZ acts on the last camera a call named: away from pan 0, so a move left does not wrap
@@ -165,6 +168,21 @@ namespace netsdkdemoV7.Tests
                 }
                 Assert.NotEqual(before, demo.Get<uint>("deviceHandle"));
                 Assert.Empty(demo.Click("button_getPtzCoordinateCfg"));
+
+                // while the login fails, the form retries without spinning, and logs in once it can
+                demo["passwordTextBox"] = "wrong";
+                before = demo.Get<uint>("deviceHandle");
+                Process.Start("kill", "-HUP " + Process.GetCurrentProcess().Id).WaitForExit();
+                demo.Wait(200);
+                TimeSpan cpu = Process.GetCurrentProcess().TotalProcessorTime;
+                demo.Wait(1000);
+                Assert.True(Process.GetCurrentProcess().TotalProcessorTime - cpu < TimeSpan.FromMilliseconds(500));
+                demo["passwordTextBox"] = Demo.Password;
+                for (int i = 0; i < 100 && demo.Get<uint>("deviceHandle") == before; i++)
+                {
+                    demo.Wait(50);
+                }
+                Assert.NotEqual(before, demo.Get<uint>("deviceHandle"));
             }
         }
 
@@ -203,7 +221,7 @@ namespace netsdkdemoV7.Tests
         public void AddressPortAndChannelStateRules()
         {
             Assert.Equal(0x0100007Fu, NetSdk.inet_addr("127.0.0.1"));
-            Assert.Equal(0u, NetSdk.inet_addr("localhost"));
+            Assert.Equal(0xFFFFFFFFu, NetSdk.inet_addr("localhost"));
             Assert.Equal((ushort)0x5000, NetSdk.htons(80));
 
             var getChnState = typeof(NetsdkDemo).GetMethod("GetChnState", BindingFlags.NonPublic | BindingFlags.Instance);

@@ -141,6 +141,7 @@ namespace netsdkdemoV7
         private void logout()
         {
             this.loginButton.Text = "Login";
+            this.stopLive();
             NetSdk.NET_Logout(deviceHandle);
             this.getDeviceListButton.Enabled = false;
             this.liveButton.Enabled = false;
@@ -186,9 +187,15 @@ namespace netsdkdemoV7
 
 
             NetSdk.TNetHorVerZoomParam tNetHorVerZoom = new NetSdk.TNetHorVerZoomParam();
-            tNetHorVerZoom.dwHorizontal = (uint)((Convert.ToDouble(this.CoordinatexBox.Text) ) * 100);
-            tNetHorVerZoom.nVertical = (int)((Convert.ToDouble(this.CoordinateyBox.Text) ) * 100);
-            tNetHorVerZoom.dwRatio = (uint)((Convert.ToDouble(this.RatioBox.Text)) * 100);
+            double dX, dY, dRatio;
+            if (!double.TryParse(this.CoordinatexBox.Text, out dX) || !double.TryParse(this.CoordinateyBox.Text, out dY) || !double.TryParse(this.RatioBox.Text, out dRatio))
+            {
+                MessageBox.Show("Input Error");
+                return;
+            }
+            tNetHorVerZoom.dwHorizontal = (uint)((dX ) * 100);
+            tNetHorVerZoom.nVertical = (int)((dY ) * 100);
+            tNetHorVerZoom.dwRatio = (uint)((dRatio) * 100);
             tNetHorVerZoom.bymutiple = 2;
             tNetHorVerZoom.szEvtType = "set_ptz_ratio";
 
@@ -207,6 +214,8 @@ namespace netsdkdemoV7
         private void getPtzCoordinateCfg()
         {
             NetSdk.TNetPtzCoordinateCfg tPtzCoordinateCfg = new NetSdk.TNetPtzCoordinateCfg();
+            if (this.deviceListComboBox.SelectedIndex < 0)
+                return;
             NetSdk.TNetChnItem chnItem = (NetSdk.TNetChnItem)((ComboBoxItem)this.deviceListComboBox.SelectedItem).value;
             int nChnId = chnItem.tChnInfo.nId;
 
@@ -278,10 +287,12 @@ namespace netsdkdemoV7
                     if (errorCode == (int)NetSdk.NETSDK_RET_CODE.NETSDK_OK)
                     {
                         chnItems[chnItemNum] = (NetSdk.TNetChnItem)Marshal.PtrToStructure(tNetChnItemPtr, typeof(NetSdk.TNetChnItem));
+                        Marshal.FreeHGlobal(tNetChnItemPtr);
                         chnItemNum += pNvrChnList.wChnNum;
                     }
                     else
                     {
+                        Marshal.FreeHGlobal(tNetChnItemPtr);
                         MessageBox.Show("Get Device Info Error");
                         return;
                     }
@@ -353,6 +364,7 @@ namespace netsdkdemoV7
                     tRtspParam.tRtspParam.szPassword = passWord;
                     tRtspParam.tRtspParam.szRtspURL = stream.szRtspUrl;
 
+                    this.stopLive();
                     if (DecSdk.DEC_StartPlayRtspTcp(tRtspParam,ref liveHandle) != (int)DecSdk.DEC_RET_CODE.DEC_OK)
                     {
                         MessageBox.Show("Play Live Error");
@@ -360,9 +372,8 @@ namespace netsdkdemoV7
                     else
                     {
                         this.stopButton.Enabled = true;
+                        DecSdk.DEC_SetRawDataCallBack(this.liveHandle, this.pfRawData,this.Handle);
                     }
-
-                    DecSdk.DEC_SetRawDataCallBack(this.liveHandle, this.pfRawData,this.Handle);
                 }
                 
             }
@@ -374,6 +385,7 @@ namespace netsdkdemoV7
             if (this.liveHandle > 0)
             {
                 DecSdk.DEC_StopPlay(this.liveHandle);
+                this.liveHandle = 0;
                 this.stopButton.Enabled = false;
             }
         }
@@ -447,7 +459,7 @@ namespace netsdkdemoV7
                 default:
                     break;
             }
-            if(tPtzCtrl.ePtzCmd != 0)
+            if(tPtzCtrl.ePtzCmd != 0 && this.deviceListComboBox.SelectedIndex >= 0)
             {
                 NetSdk.TNetChnItem chnItem = (NetSdk.TNetChnItem)((ComboBoxItem)this.deviceListComboBox.SelectedItem).value;
                 int nChnId = chnItem.tChnInfo.nId;
@@ -503,7 +515,13 @@ namespace netsdkdemoV7
         private void setRatio()
         {
             NetSdk.TNetPtzRatio tPtzRatio = new NetSdk.TNetPtzRatio();
-            tPtzRatio.dwRatio = (uint)(float.Parse(RatioBox.Text) * 100);
+            float fRatio;
+            if (!float.TryParse(RatioBox.Text, out fRatio))
+            {
+                MessageBox.Show("Input Error");
+                return;
+            }
+            tPtzRatio.dwRatio = (uint)(fRatio * 100);
             tPtzRatio.nRatioMin = 100;
             tPtzRatio.nRatioMax = 6200;
             tPtzRatio.szEvtType = "set_zoomratio";
@@ -525,8 +543,14 @@ namespace netsdkdemoV7
             int tempSpeed = 50;
             tPtzCtrl.ePtzCmd = NetSdk.EPTZCMD.PTZCMD_TILTPOSION_SET;
             tPtzCtrl.nTilSpeed = tempSpeed;
-            tPtzCtrl.nY = (int)(float.Parse(posionY) * 100);
-            if (tPtzCtrl.ePtzCmd != 0)
+            float fY;
+            if (!float.TryParse(posionY, out fY))
+            {
+                MessageBox.Show("Input Error");
+                return;
+            }
+            tPtzCtrl.nY = (int)(fY * 100);
+            if (tPtzCtrl.ePtzCmd != 0 && this.deviceListComboBox.SelectedIndex >= 0)
             {
                 NetSdk.TNetChnItem chnItem = (NetSdk.TNetChnItem)((ComboBoxItem)this.deviceListComboBox.SelectedItem).value;
                 int nChnId = chnItem.tChnInfo.nId;
@@ -552,8 +576,14 @@ namespace netsdkdemoV7
             int tempSpeed = 50;
             tPtzCtrl.ePtzCmd = NetSdk.EPTZCMD.PTZCMD_PANPOSION_SET;
             tPtzCtrl.nTilSpeed = tempSpeed;
-            tPtzCtrl.nX = (int)(float.Parse(posionX) * 100);
-            if (tPtzCtrl.ePtzCmd != 0)
+            float fX;
+            if (!float.TryParse(posionX, out fX))
+            {
+                MessageBox.Show("Input Error");
+                return;
+            }
+            tPtzCtrl.nX = (int)(fX * 100);
+            if (tPtzCtrl.ePtzCmd != 0 && this.deviceListComboBox.SelectedIndex >= 0)
             {
                 NetSdk.TNetChnItem chnItem = (NetSdk.TNetChnItem)((ComboBoxItem)this.deviceListComboBox.SelectedItem).value;
                 int nChnId = chnItem.tChnInfo.nId;
@@ -661,11 +691,11 @@ namespace netsdkdemoV7
                 int errorCode = -1;
                 while (errorCode != (int)NetSdk.NETSDK_RET_CODE.NETSDK_OK)
                 {
-                    //获取ip，端口，用户名，密码
-                    string nvr_ip = this.ipTextBox.Text;
-                    UInt16 nvr_port = Convert.ToUInt16(this.portNumericUpDown.Value);
-                    string user_account = this.accountTextBox.Text;
-                    string user_password = this.passwordTextBox.Text;
+                    //获取ip，端口，用户名，密码（在界面线程上读取）
+                    string nvr_ip = (string)this.Invoke((Func<string>)(() => this.ipTextBox.Text));
+                    UInt16 nvr_port = (UInt16)this.Invoke((Func<UInt16>)(() => Convert.ToUInt16(this.portNumericUpDown.Value)));
+                    string user_account = (string)this.Invoke((Func<string>)(() => this.accountTextBox.Text));
+                    string user_password = (string)this.Invoke((Func<string>)(() => this.passwordTextBox.Text));
 
                     //登录
                     NetSdk.TNetLoginInfo loginInfo = new NetSdk.TNetLoginInfo();
@@ -681,6 +711,11 @@ namespace netsdkdemoV7
                     {
                         // 设置保活状态回调
                         NetSdk.NET_RegNvrStateNty(this.deviceHandle, this.pfNvrState);
+                    }
+                    else
+                    {
+                        //登录失败，等待后重试
+                        System.Threading.Thread.Sleep(1000);
                     }
                 }
             }
