@@ -193,9 +193,9 @@ namespace netsdkdemoV7
                 MessageBox.Show("Input Error");
                 return;
             }
-            tNetHorVerZoom.dwHorizontal = (uint)((dX ) * 100);
-            tNetHorVerZoom.nVertical = (int)((dY ) * 100);
-            tNetHorVerZoom.dwRatio = (uint)((dRatio) * 100);
+            tNetHorVerZoom.dwHorizontal = (uint)(dX * 100);
+            tNetHorVerZoom.nVertical = (int)(dY * 100);
+            tNetHorVerZoom.dwRatio = (uint)(dRatio * 100);
             tNetHorVerZoom.bymutiple = 2;
             tNetHorVerZoom.szEvtType = "set_ptz_ratio";
 
