@@ -183,9 +183,6 @@ namespace netsdkdemoV7
         //设置ptz水平垂直坐标
         private void setPtzHorVerZoomCfg()
         {
-            string multple = RatioBox.Text;
-
-
             NetSdk.TNetHorVerZoomParam tNetHorVerZoom = new NetSdk.TNetHorVerZoomParam();
             double dX, dY, dRatio;
             if (!double.TryParse(this.CoordinatexBox.Text, out dX) || !double.TryParse(this.CoordinateyBox.Text, out dY) || !double.TryParse(this.RatioBox.Text, out dRatio))
