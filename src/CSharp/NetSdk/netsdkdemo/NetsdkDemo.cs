@@ -119,8 +119,8 @@ namespace netsdkdemoV7
             //登录
             switch (NetSdk.NET_Login(loginInfo,ref this.deviceHandle))
             {
-                case 0:
-                case 10://已经登录上了，算成功
+                case (int)NetSdk.NETSDK_RET_CODE.NETSDK_OK:
+                case NetSdk.ERR_NET_ALREADY_LOGIN://已经登录上了，算成功
                     // 设置保活状态回调
                     NetSdk.NET_RegNvrStateNty(this.deviceHandle, this.pfNvrState);
                     this.loginButton.Text = "Logout";
@@ -275,7 +275,7 @@ namespace netsdkdemoV7
 
                     tNvrChnList.dwChnMask = Convert.ToUInt16(NetSdk.EChnMask.CHNMASK_ALL);
                     tNvrChnList.nChnIdStart = chnItemNum + 1;
-                    tNvrChnList.nChnIdEnd = tNvrChnList.nChnIdStart + 32;
+                    tNvrChnList.nChnIdEnd = tNvrChnList.nChnIdStart + NetSdk.NET_PER_GET_CHNLIST_MAX_NUM;
                     if (tNvrChnList.nChnIdEnd > chnMaxNum)
                         tNvrChnList.nChnIdEnd = chnMaxNum;
 
@@ -394,19 +394,19 @@ namespace netsdkdemoV7
             int tempSpeed = 50;
             switch (nBtnId)
             {
-                case 1:
+                case (int)PTZ_BTN_ID.PTZ_BTN_UP:
                     tPtzCtrl.ePtzCmd = NetSdk.EPTZCMD.PTZCMD_MOVEUP;
                     tPtzCtrl.nTilSpeed = tempSpeed;
                     break;
-                case 2:
+                case (int)PTZ_BTN_ID.PTZ_BTN_DOWN:
                     tPtzCtrl.ePtzCmd = NetSdk.EPTZCMD.PTZCMD_MOVEDOWN;
                     tPtzCtrl.nTilSpeed = tempSpeed;
                     break;
-                case 3:
+                case (int)PTZ_BTN_ID.PTZ_BTN_LEFT:
                     tPtzCtrl.ePtzCmd = NetSdk.EPTZCMD.PTZCMD_MOVELEFT;
                     tPtzCtrl.nPanSpeed = tempSpeed;
                     break;
-                case 4:
+                case (int)PTZ_BTN_ID.PTZ_BTN_RIGHT:
                     tPtzCtrl.ePtzCmd = NetSdk.EPTZCMD.PTZCMD_MOVERIGHT;
                     tPtzCtrl.nPanSpeed = tempSpeed;
                     break;
@@ -430,27 +430,27 @@ namespace netsdkdemoV7
                     tPtzCtrl.nPanSpeed = tempSpeed;
                     tPtzCtrl.nTilSpeed = tempSpeed;
                     break;
-                case 9:
+                case (int)PTZ_BTN_ID.PTZ_BTN_STOP:
                     tPtzCtrl.ePtzCmd = NetSdk.EPTZCMD.PTZCMD_MOVESTOP;
                     break;
                 case 10:
                     tPtzCtrl.ePtzCmd = NetSdk.EPTZCMD.PTZCMD_RESET;
                     break;
-                case 19:
+                case (int)PTZ_BTN_ID.PTZ_BTN_ZOOM_FAR:
                     tPtzCtrl.ePtzCmd = NetSdk.EPTZCMD.PTZCMD_ZOOMTELE;
                     tPtzCtrl.nIspSpeed = tempSpeed;
                     break;
-                case 20:
+                case (int)PTZ_BTN_ID.PTZ_BTN_ZOOM_NAER:
                     tPtzCtrl.ePtzCmd = NetSdk.EPTZCMD.PTZCMD_ZOOMWIDE;
                     tPtzCtrl.nIspSpeed = tempSpeed;
                     break;
-                case 21:
+                case (int)PTZ_BTN_ID.PTZ_BTN_ZOOM_STOP:
                     tPtzCtrl.ePtzCmd = NetSdk.EPTZCMD.PTZCMD_ZOOMSTOP;
                     break;
-                case 22:
+                case (int)PTZ_BTN_ID.PTZ_BTN_WIPER_OPEN:
                     tPtzCtrl.ePtzCmd = NetSdk.EPTZCMD.PTZCMD_WIPEROPEN;
                     break;
-                case 23:
+                case (int)PTZ_BTN_ID.PTZ_BTN_WIPER_CLOSE:
                     tPtzCtrl.ePtzCmd = NetSdk.EPTZCMD.PTZCMD_WIPERCLOSE;
                     break;
                 default:
@@ -683,7 +683,7 @@ namespace netsdkdemoV7
         //保活回调函数
         private void KeepAliveFunc(UInt32 dwHandle, NetSdk.TNetNvrState tNvrState)
         {
-            if((tNvrState.dwNvrStateMask & 1) == 1)
+            if((tNvrState.dwNvrStateMask & (uint)NetSdk.ENvrState.NVRSTATE_DISCONNECTED) != 0)
             {
                 int errorCode = -1;
                 while (errorCode != (int)NetSdk.NETSDK_RET_CODE.NETSDK_OK)
