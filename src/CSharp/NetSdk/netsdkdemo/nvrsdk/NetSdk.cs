@@ -2139,10 +2139,10 @@ namespace netsdkdemoV7.nvrsdk
             try
             {
                 string[] tmp_ip = ip.Split(new char[] { '.' });
-                uint ip4 = (uint)System.Convert.ToByte(tmp_ip[0]);
-                uint ip3 = (uint)System.Convert.ToByte(tmp_ip[1]);
-                uint ip2 = (uint)System.Convert.ToByte(tmp_ip[2]);
-                uint ip1 = (uint)System.Convert.ToByte(tmp_ip[3]);
+                uint ip4 = System.Convert.ToByte(tmp_ip[0]);
+                uint ip3 = System.Convert.ToByte(tmp_ip[1]);
+                uint ip2 = System.Convert.ToByte(tmp_ip[2]);
+                uint ip1 = System.Convert.ToByte(tmp_ip[3]);
                 ip_uint32 = (ip1 << 24) | (ip2 << 16) | (ip3 << 8) | ip4;
             }
             catch
